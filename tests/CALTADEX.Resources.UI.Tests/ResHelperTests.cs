@@ -1,3 +1,4 @@
+using System.Drawing;
 using Xunit;
 
 namespace CALTADEX.Resources.UI.Tests
@@ -15,7 +16,7 @@ namespace CALTADEX.Resources.UI.Tests
                 Assert.Equal(ResHelper.IconSize16, icon16.Size);
                 Assert.Equal(ResHelper.IconSize12, icon12.Size);
                 Assert.NotSame(icon, icon16);
-                Assert.Equal(32, icon.Width);
+                Assert.Equal(new Size(32, 32), icon.Size);
             }
         }
     }
